@@ -5,9 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Foundation
 {
-	public class NSObject
-	{
-	}
+	public class NSObject { }
 
 	public sealed class RegisterAttribute : Attribute
 	{
