@@ -22,7 +22,7 @@ namespace ApiDefinition
 		/// </summary>
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint = "objc_msgSend")]
 		[MethodImplAttribute (MethodImplOptions.NoInlining)]
-		public extern static IntPtr objc_msgSend (IntPtr receiever, IntPtr selector);
+		public extern static IntPtr objc_msgSend (IntPtr receiver, IntPtr selector);
 		[DllImport ("/usr/lib/libobjc.dylib", EntryPoint = "objc_msgSend")]
 		[MethodImplAttribute (MethodImplOptions.NoInlining)]
 		public extern static bool bool_objc_msgSend(IntPtr receiver, IntPtr selector);
